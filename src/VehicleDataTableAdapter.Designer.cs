@@ -13,6 +13,309 @@ namespace ZendaVel.DataInfoDataSetTableAdapters {
 	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
 	public partial class VehicleDataTableAdapter : global::System.ComponentModel.Component {
 		
+		private global::Npgsql.NpgsqlDataAdapter _adapter;
+		
+		private global::Npgsql.NpgsqlConnection _connection;
+		
+		/// <summary>
+		///The columns of VehicleData in table order, each with its type; Insert takes one value for each.
+		///</summary>
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private static readonly (string Name, global::NpgsqlTypes.NpgsqlDbType Type)[] _columns = new (string, global::NpgsqlTypes.NpgsqlDbType)[] {
+				("RecNo", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("SequenceNo", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Mark", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("ChassisNo", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("ManuType", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("ManuCode", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Mileage", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("RegDate", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("VehicleType", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("MainAxle", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("HandBrkMode", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Fuel", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("DoubSld", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("DriveMd", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("GVW", global::NpgsqlTypes.NpgsqlDbType.Integer),
+				("BrkCircuit", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("PedersType", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Surname", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("KristianName", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Street", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Postcode", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("City", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("ContactPerson", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Tel1", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Tel2", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("Remark", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("TestItem", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("FinishItem", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("TestCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("BeginDate", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("TestTime", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("ItemDate", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("AppCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("ExhaustCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("SoundCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("SpeedCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("SlideCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("LeftBeamCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("RightBeamCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("OneBrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("TwoBrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("ThreeBrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("FourBrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("FiveBrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("SixBrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("HandBrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("BrakeCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("OneXzcCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("TwoXzcCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("SteerCnt", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("ItemJudge", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("State", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("LineState", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("IsAutoMatic", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("BrkLockTag", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("BeamHeight", global::NpgsqlTypes.NpgsqlDbType.Smallint),
+				("AppItem", global::NpgsqlTypes.NpgsqlDbType.Text),
+				("DsHC", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("DsCO", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("GdsHC", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("GdsCO", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("Nox", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("Rambda", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("GssValue", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SoundValue", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SpeedValue", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SlideLValue", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SlideRValue", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SlideValue", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("LeftBeamFarCD", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("LeftBeamFarVer", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("LeftBeamFarHor", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("LeftBeamNearVer", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("LeftBeamNearHor", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("RightBeamFarCD", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("RightBeamFarVer", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("RightBeamFarHor", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("RightBeamNearVer", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("RightBeamNearHor", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneShaftWL", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneShaftWR", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoShaftWL", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoShaftWR", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeShaftWL", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeShaftWR", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourShaftWL", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourShaftWR", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveShaftWL", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveShaftWR", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixShaftWL", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixShaftWR", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeResLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeResRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeSubLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeSubRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeSum", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeSub", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeResSumLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneBrakeResSumRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeResLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeResRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeSubLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeSubRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeSum", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeSub", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeResSumLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoBrakeResSumRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeResLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeResRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeSubLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeSubRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeSum", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeSub", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeResSumLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ThreeBrakeResSumRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeResLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeResRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeSubLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeSubRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeSum", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeSub", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeResSumLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FourBrakeResSumRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeResLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeResRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeSubLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeSubRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeSum", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeSub", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeResSumLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FiveBrakeResSumRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeResLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeResRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeSubLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeSubRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeSum", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeSub", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeResSumLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SixBrakeResSumRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("BrakeEffect", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HandBrakeLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HandBrakeRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HandBrakeSubLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HandBrakesubRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HandBrakeSum", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HandBrakeSub", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("FrontPd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ReartPd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("Axle3Pd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("Axle4Pd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("Axle5Pd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("Axle6Pd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("EmergencyPd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("ParkingPd", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneTimeMCLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneTimeMCRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OnePPFactor", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneLeftFrq", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneRightFrq", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneGripLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneGripRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OneGripDiff", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoTimeMCLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoTimeMCRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoPPFactor", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoLeftFrq", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoRightFrq", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoGripLeft", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoGripRight", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("TwoGripDiff", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SteerForce", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("SteerAngle", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HC", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("CO", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("INox", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("Lambda", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("O2", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("C02", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("OilTemp", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("RPM", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HHC", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HCO", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HNox", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HLambda", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HO2", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HC02", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HOilTemp", global::NpgsqlTypes.NpgsqlDbType.Real),
+				("HRPM", global::NpgsqlTypes.NpgsqlDbType.Real)};
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		protected internal global::Npgsql.NpgsqlDataAdapter Adapter {
+			get {
+				if ((this._adapter == null)) {
+					this.InitAdapter();
+				}
+				return this._adapter;
+			}
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		internal global::Npgsql.NpgsqlConnection Connection {
+			get {
+				if ((this._connection == null)) {
+					this.InitConnection();
+				}
+				return this._connection;
+			}
+		}
+		
+		/// <summary>
+		///Whether the original of a column is matched through an IsNull_ flag: every column's is but
+		///RecNo's, the key, and TestCnt's, which is never null.
+		///</summary>
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private static bool HasIsNullFlag(int column) {
+			return ((column != 0) 
+						&& (_columns[column].Name != "TestCnt"));
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private void InitAdapter() {
+			this._adapter = new global::Npgsql.NpgsqlDataAdapter();
+			global::System.Text.StringBuilder names = new global::System.Text.StringBuilder();
+			global::System.Text.StringBuilder values = new global::System.Text.StringBuilder();
+			global::System.Text.StringBuilder sets = new global::System.Text.StringBuilder();
+			global::System.Text.StringBuilder where = new global::System.Text.StringBuilder();
+			for (int i = 0; (i < _columns.Length); i = (i + 1)) {
+				string name = _columns[i].Name;
+				string column = ("\"" + name + "\"");
+				string separator = ((i == 0) ? "" : ", ");
+				names.Append(separator + column);
+				values.Append(separator + "@" + name);
+				sets.Append(separator + column + " = @" + name);
+				if ((i != 0)) {
+					where.Append(" AND ");
+				}
+				if (HasIsNullFlag(i)) {
+					where.Append("((@IsNull_" + name + " = 1 AND " + column + " IS NULL) OR (" + column + " = @Original_" + name + "))");
+				}
+				else {
+					where.Append("(" + column + " = @Original_" + name + ")");
+				}
+			}
+			this._adapter.InsertCommand = new global::Npgsql.NpgsqlCommand();
+			this._adapter.InsertCommand.Connection = this.Connection;
+			this._adapter.InsertCommand.CommandText = ("INSERT INTO \"VehicleData\" (" + names + ") VALUES (" + values + ")");
+			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+			this._adapter.DeleteCommand = new global::Npgsql.NpgsqlCommand();
+			this._adapter.DeleteCommand.Connection = this.Connection;
+			this._adapter.DeleteCommand.CommandText = ("DELETE FROM \"VehicleData\" WHERE " + where);
+			this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+			this._adapter.UpdateCommand = new global::Npgsql.NpgsqlCommand();
+			this._adapter.UpdateCommand.Connection = this.Connection;
+			this._adapter.UpdateCommand.CommandText = ("UPDATE \"VehicleData\" SET " + sets + " WHERE " + where);
+			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+			for (int i = 0; (i < _columns.Length); i = (i + 1)) {
+				this._adapter.InsertCommand.Parameters.Add(_columns[i].Name, _columns[i].Type);
+				this._adapter.UpdateCommand.Parameters.Add(_columns[i].Name, _columns[i].Type);
+			}
+			foreach (global::Npgsql.NpgsqlCommand command in new global::Npgsql.NpgsqlCommand[] {
+						this._adapter.DeleteCommand,
+						this._adapter.UpdateCommand}) {
+				for (int i = 0; (i < _columns.Length); i = (i + 1)) {
+					if (HasIsNullFlag(i)) {
+						command.Parameters.Add(("IsNull_" + _columns[i].Name), global::NpgsqlTypes.NpgsqlDbType.Integer);
+					}
+					command.Parameters.Add(("Original_" + _columns[i].Name), _columns[i].Type);
+				}
+			}
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private void InitConnection() {
+			this._connection = new global::Npgsql.NpgsqlConnection();
+			this._connection.ConnectionString = global::ZendaVel.Properties.Settings.Default.DataInfoConnectionString;
+		}
+		
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
@@ -1619,6 +1922,97 @@ namespace ZendaVel.DataInfoDataSetTableAdapters {
 			finally {
 				if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
 					this.Adapter.DeleteCommand.Connection.Close();
+				}
+			}
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+		public virtual int Update(string RecNo, string SequenceNo, string Mark, string ChassisNo, string ManuType, string ManuCode, global::System.Nullable<float> Mileage, string RegDate, global::System.Nullable<byte> VehicleType, global::System.Nullable<byte> MainAxle, string HandBrkMode, string Fuel, global::System.Nullable<byte> DoubSld, global::System.Nullable<byte> DriveMd, global::System.Nullable<int> GVW, global::System.Nullable<byte> BrkCircuit, string PedersType, string Surname, string KristianName, string Street, string Postcode, string City, string ContactPerson, string Tel1, string Tel2, string Remark, string TestItem, string FinishItem, byte TestCnt, string BeginDate, string TestTime, string ItemDate, global::System.Nullable<byte> AppCnt, global::System.Nullable<byte> ExhaustCnt, global::System.Nullable<byte> SoundCnt, global::System.Nullable<byte> SpeedCnt, global::System.Nullable<byte> SlideCnt, global::System.Nullable<byte> LeftBeamCnt, global::System.Nullable<byte> RightBeamCnt, global::System.Nullable<byte> OneBrakeCnt, global::System.Nullable<byte> TwoBrakeCnt, global::System.Nullable<byte> ThreeBrakeCnt, global::System.Nullable<byte> FourBrakeCnt, global::System.Nullable<byte> FiveBrakeCnt, global::System.Nullable<byte> SixBrakeCnt, global::System.Nullable<byte> HandBrakeCnt, global::System.Nullable<byte> BrakeCnt, global::System.Nullable<byte> OneXzcCnt, global::System.Nullable<byte> TwoXzcCnt, global::System.Nullable<byte> SteerCnt, string ItemJudge, string State, string LineState, string IsAutoMatic, string BrkLockTag, global::System.Nullable<short> BeamHeight, string AppItem, global::System.Nullable<float> DsHC, global::System.Nullable<float> DsCO, global::System.Nullable<float> GdsHC, global::System.Nullable<float> GdsCO, global::System.Nullable<float> Nox, global::System.Nullable<float> Rambda, global::System.Nullable<float> GssValue, global::System.Nullable<float> SoundValue, global::System.Nullable<float> SpeedValue, global::System.Nullable<float> SlideLValue, global::System.Nullable<float> SlideRValue, global::System.Nullable<float> SlideValue, global::System.Nullable<float> LeftBeamFarCD, global::System.Nullable<float> LeftBeamFarVer, global::System.Nullable<float> LeftBeamFarHor, global::System.Nullable<float> LeftBeamNearVer, global::System.Nullable<float> LeftBeamNearHor, global::System.Nullable<float> RightBeamFarCD, global::System.Nullable<float> RightBeamFarVer, global::System.Nullable<float> RightBeamFarHor, global::System.Nullable<float> RightBeamNearVer, global::System.Nullable<float> RightBeamNearHor, global::System.Nullable<float> OneShaftWL, global::System.Nullable<float> OneShaftWR, global::System.Nullable<float> TwoShaftWL, global::System.Nullable<float> TwoShaftWR, global::System.Nullable<float> ThreeShaftWL, global::System.Nullable<float> ThreeShaftWR, global::System.Nullable<float> FourShaftWL, global::System.Nullable<float> FourShaftWR, global::System.Nullable<float> FiveShaftWL, global::System.Nullable<float> FiveShaftWR, global::System.Nullable<float> SixShaftWL, global::System.Nullable<float> SixShaftWR, global::System.Nullable<float> OneBrakeLeft, global::System.Nullable<float> OneBrakeRight, global::System.Nullable<float> OneBrakeResLeft, global::System.Nullable<float> OneBrakeResRight, global::System.Nullable<float> OneBrakeSubLeft, global::System.Nullable<float> OneBrakeSubRight, global::System.Nullable<float> OneBrakeSum, global::System.Nullable<float> OneBrakeSub, global::System.Nullable<float> OneBrakeResSumLeft, global::System.Nullable<float> OneBrakeResSumRight, global::System.Nullable<float> TwoBrakeLeft, global::System.Nullable<float> TwoBrakeRight, global::System.Nullable<float> TwoBrakeResLeft, global::System.Nullable<float> TwoBrakeResRight, global::System.Nullable<float> TwoBrakeSubLeft, global::System.Nullable<float> TwoBrakeSubRight, global::System.Nullable<float> TwoBrakeSum, global::System.Nullable<float> TwoBrakeSub, global::System.Nullable<float> TwoBrakeResSumLeft, global::System.Nullable<float> TwoBrakeResSumRight, global::System.Nullable<float> ThreeBrakeLeft, global::System.Nullable<float> ThreeBrakeRight, global::System.Nullable<float> ThreeBrakeResLeft, global::System.Nullable<float> ThreeBrakeResRight, global::System.Nullable<float> ThreeBrakeSubLeft, global::System.Nullable<float> ThreeBrakeSubRight, global::System.Nullable<float> ThreeBrakeSum, global::System.Nullable<float> ThreeBrakeSub, global::System.Nullable<float> ThreeBrakeResSumLeft, global::System.Nullable<float> ThreeBrakeResSumRight, global::System.Nullable<float> FourBrakeLeft, global::System.Nullable<float> FourBrakeRight, global::System.Nullable<float> FourBrakeResLeft, global::System.Nullable<float> FourBrakeResRight, global::System.Nullable<float> FourBrakeSubLeft, global::System.Nullable<float> FourBrakeSubRight, global::System.Nullable<float> FourBrakeSum, global::System.Nullable<float> FourBrakeSub, global::System.Nullable<float> FourBrakeResSumLeft, global::System.Nullable<float> FourBrakeResSumRight, global::System.Nullable<float> FiveBrakeLeft, global::System.Nullable<float> FiveBrakeRight, global::System.Nullable<float> FiveBrakeResLeft, global::System.Nullable<float> FiveBrakeResRight, global::System.Nullable<float> FiveBrakeSubLeft, global::System.Nullable<float> FiveBrakeSubRight, global::System.Nullable<float> FiveBrakeSum, global::System.Nullable<float> FiveBrakeSub, global::System.Nullable<float> FiveBrakeResSumLeft, global::System.Nullable<float> FiveBrakeResSumRight, global::System.Nullable<float> SixBrakeLeft, global::System.Nullable<float> SixBrakeRight, global::System.Nullable<float> SixBrakeResLeft, global::System.Nullable<float> SixBrakeResRight, global::System.Nullable<float> SixBrakeSubLeft, global::System.Nullable<float> SixBrakeSubRight, global::System.Nullable<float> SixBrakeSum, global::System.Nullable<float> SixBrakeSub, global::System.Nullable<float> SixBrakeResSumLeft, global::System.Nullable<float> SixBrakeResSumRight, global::System.Nullable<float> BrakeEffect, global::System.Nullable<float> HandBrakeLeft, global::System.Nullable<float> HandBrakeRight, global::System.Nullable<float> HandBrakeSubLeft, global::System.Nullable<float> HandBrakesubRight, global::System.Nullable<float> HandBrakeSum, global::System.Nullable<float> HandBrakeSub, global::System.Nullable<float> FrontPd, global::System.Nullable<float> ReartPd, global::System.Nullable<float> Axle3Pd, global::System.Nullable<float> Axle4Pd, global::System.Nullable<float> Axle5Pd, global::System.Nullable<float> Axle6Pd, global::System.Nullable<float> EmergencyPd, global::System.Nullable<float> ParkingPd, global::System.Nullable<float> OneTimeMCLeft, global::System.Nullable<float> OneTimeMCRight, global::System.Nullable<float> OnePPFactor, global::System.Nullable<float> OneLeftFrq, global::System.Nullable<float> OneRightFrq, global::System.Nullable<float> OneGripLeft, global::System.Nullable<float> OneGripRight, global::System.Nullable<float> OneGripDiff, global::System.Nullable<float> TwoTimeMCLeft, global::System.Nullable<float> TwoTimeMCRight, global::System.Nullable<float> TwoPPFactor, global::System.Nullable<float> TwoLeftFrq, global::System.Nullable<float> TwoRightFrq, global::System.Nullable<float> TwoGripLeft, global::System.Nullable<float> TwoGripRight, global::System.Nullable<float> TwoGripDiff, global::System.Nullable<float> SteerForce, global::System.Nullable<float> SteerAngle, global::System.Nullable<float> HC, global::System.Nullable<float> CO, global::System.Nullable<float> INox, global::System.Nullable<float> Lambda, global::System.Nullable<float> O2, global::System.Nullable<float> C02, global::System.Nullable<float> OilTemp, global::System.Nullable<float> RPM, global::System.Nullable<float> HHC, global::System.Nullable<float> HCO, global::System.Nullable<float> HNox, global::System.Nullable<float> HLambda, global::System.Nullable<float> HO2, global::System.Nullable<float> HC02, global::System.Nullable<float> HOilTemp, global::System.Nullable<float> HRPM, string Original_RecNo, string Original_SequenceNo, string Original_Mark, string Original_ChassisNo, string Original_ManuType, string Original_ManuCode, global::System.Nullable<float> Original_Mileage, string Original_RegDate, global::System.Nullable<byte> Original_VehicleType, global::System.Nullable<byte> Original_MainAxle, string Original_HandBrkMode, string Original_Fuel, global::System.Nullable<byte> Original_DoubSld, global::System.Nullable<byte> Original_DriveMd, global::System.Nullable<int> Original_GVW, global::System.Nullable<byte> Original_BrkCircuit, string Original_PedersType, string Original_Surname, string Original_KristianName, string Original_Street, string Original_Postcode, string Original_City, string Original_ContactPerson, string Original_Tel1, string Original_Tel2, string Original_Remark, string Original_TestItem, string Original_FinishItem, byte Original_TestCnt, string Original_BeginDate, string Original_TestTime, string Original_ItemDate, global::System.Nullable<byte> Original_AppCnt, global::System.Nullable<byte> Original_ExhaustCnt, global::System.Nullable<byte> Original_SoundCnt, global::System.Nullable<byte> Original_SpeedCnt, global::System.Nullable<byte> Original_SlideCnt, global::System.Nullable<byte> Original_LeftBeamCnt, global::System.Nullable<byte> Original_RightBeamCnt, global::System.Nullable<byte> Original_OneBrakeCnt, global::System.Nullable<byte> Original_TwoBrakeCnt, global::System.Nullable<byte> Original_ThreeBrakeCnt, global::System.Nullable<byte> Original_FourBrakeCnt, global::System.Nullable<byte> Original_FiveBrakeCnt, global::System.Nullable<byte> Original_SixBrakeCnt, global::System.Nullable<byte> Original_HandBrakeCnt, global::System.Nullable<byte> Original_BrakeCnt, global::System.Nullable<byte> Original_OneXzcCnt, global::System.Nullable<byte> Original_TwoXzcCnt, global::System.Nullable<byte> Original_SteerCnt, string Original_ItemJudge, string Original_State, string Original_LineState, string Original_IsAutoMatic, string Original_BrkLockTag, global::System.Nullable<short> Original_BeamHeight, string Original_AppItem, global::System.Nullable<float> Original_DsHC, global::System.Nullable<float> Original_DsCO, global::System.Nullable<float> Original_GdsHC, global::System.Nullable<float> Original_GdsCO, global::System.Nullable<float> Original_Nox, global::System.Nullable<float> Original_Rambda, global::System.Nullable<float> Original_GssValue, global::System.Nullable<float> Original_SoundValue, global::System.Nullable<float> Original_SpeedValue, global::System.Nullable<float> Original_SlideLValue, global::System.Nullable<float> Original_SlideRValue, global::System.Nullable<float> Original_SlideValue, global::System.Nullable<float> Original_LeftBeamFarCD, global::System.Nullable<float> Original_LeftBeamFarVer, global::System.Nullable<float> Original_LeftBeamFarHor, global::System.Nullable<float> Original_LeftBeamNearVer, global::System.Nullable<float> Original_LeftBeamNearHor, global::System.Nullable<float> Original_RightBeamFarCD, global::System.Nullable<float> Original_RightBeamFarVer, global::System.Nullable<float> Original_RightBeamFarHor, global::System.Nullable<float> Original_RightBeamNearVer, global::System.Nullable<float> Original_RightBeamNearHor, global::System.Nullable<float> Original_OneShaftWL, global::System.Nullable<float> Original_OneShaftWR, global::System.Nullable<float> Original_TwoShaftWL, global::System.Nullable<float> Original_TwoShaftWR, global::System.Nullable<float> Original_ThreeShaftWL, global::System.Nullable<float> Original_ThreeShaftWR, global::System.Nullable<float> Original_FourShaftWL, global::System.Nullable<float> Original_FourShaftWR, global::System.Nullable<float> Original_FiveShaftWL, global::System.Nullable<float> Original_FiveShaftWR, global::System.Nullable<float> Original_SixShaftWL, global::System.Nullable<float> Original_SixShaftWR, global::System.Nullable<float> Original_OneBrakeLeft, global::System.Nullable<float> Original_OneBrakeRight, global::System.Nullable<float> Original_OneBrakeResLeft, global::System.Nullable<float> Original_OneBrakeResRight, global::System.Nullable<float> Original_OneBrakeSubLeft, global::System.Nullable<float> Original_OneBrakeSubRight, global::System.Nullable<float> Original_OneBrakeSum, global::System.Nullable<float> Original_OneBrakeSub, global::System.Nullable<float> Original_OneBrakeResSumLeft, global::System.Nullable<float> Original_OneBrakeResSumRight, global::System.Nullable<float> Original_TwoBrakeLeft, global::System.Nullable<float> Original_TwoBrakeRight, global::System.Nullable<float> Original_TwoBrakeResLeft, global::System.Nullable<float> Original_TwoBrakeResRight, global::System.Nullable<float> Original_TwoBrakeSubLeft, global::System.Nullable<float> Original_TwoBrakeSubRight, global::System.Nullable<float> Original_TwoBrakeSum, global::System.Nullable<float> Original_TwoBrakeSub, global::System.Nullable<float> Original_TwoBrakeResSumLeft, global::System.Nullable<float> Original_TwoBrakeResSumRight, global::System.Nullable<float> Original_ThreeBrakeLeft, global::System.Nullable<float> Original_ThreeBrakeRight, global::System.Nullable<float> Original_ThreeBrakeResLeft, global::System.Nullable<float> Original_ThreeBrakeResRight, global::System.Nullable<float> Original_ThreeBrakeSubLeft, global::System.Nullable<float> Original_ThreeBrakeSubRight, global::System.Nullable<float> Original_ThreeBrakeSum, global::System.Nullable<float> Original_ThreeBrakeSub, global::System.Nullable<float> Original_ThreeBrakeResSumLeft, global::System.Nullable<float> Original_ThreeBrakeResSumRight, global::System.Nullable<float> Original_FourBrakeLeft, global::System.Nullable<float> Original_FourBrakeRight, global::System.Nullable<float> Original_FourBrakeResLeft, global::System.Nullable<float> Original_FourBrakeResRight, global::System.Nullable<float> Original_FourBrakeSubLeft, global::System.Nullable<float> Original_FourBrakeSubRight, global::System.Nullable<float> Original_FourBrakeSum, global::System.Nullable<float> Original_FourBrakeSub, global::System.Nullable<float> Original_FourBrakeResSumLeft, global::System.Nullable<float> Original_FourBrakeResSumRight, global::System.Nullable<float> Original_FiveBrakeLeft, global::System.Nullable<float> Original_FiveBrakeRight, global::System.Nullable<float> Original_FiveBrakeResLeft, global::System.Nullable<float> Original_FiveBrakeResRight, global::System.Nullable<float> Original_FiveBrakeSubLeft, global::System.Nullable<float> Original_FiveBrakeSubRight, global::System.Nullable<float> Original_FiveBrakeSum, global::System.Nullable<float> Original_FiveBrakeSub, global::System.Nullable<float> Original_FiveBrakeResSumLeft, global::System.Nullable<float> Original_FiveBrakeResSumRight, global::System.Nullable<float> Original_SixBrakeLeft, global::System.Nullable<float> Original_SixBrakeRight, global::System.Nullable<float> Original_SixBrakeResLeft, global::System.Nullable<float> Original_SixBrakeResRight, global::System.Nullable<float> Original_SixBrakeSubLeft, global::System.Nullable<float> Original_SixBrakeSubRight, global::System.Nullable<float> Original_SixBrakeSum, global::System.Nullable<float> Original_SixBrakeSub, global::System.Nullable<float> Original_SixBrakeResSumLeft, global::System.Nullable<float> Original_SixBrakeResSumRight, global::System.Nullable<float> Original_BrakeEffect, global::System.Nullable<float> Original_HandBrakeLeft, global::System.Nullable<float> Original_HandBrakeRight, global::System.Nullable<float> Original_HandBrakeSubLeft, global::System.Nullable<float> Original_HandBrakesubRight, global::System.Nullable<float> Original_HandBrakeSum, global::System.Nullable<float> Original_HandBrakeSub, global::System.Nullable<float> Original_FrontPd, global::System.Nullable<float> Original_ReartPd, global::System.Nullable<float> Original_Axle3Pd, global::System.Nullable<float> Original_Axle4Pd, global::System.Nullable<float> Original_Axle5Pd, global::System.Nullable<float> Original_Axle6Pd, global::System.Nullable<float> Original_EmergencyPd, global::System.Nullable<float> Original_ParkingPd, global::System.Nullable<float> Original_OneTimeMCLeft, global::System.Nullable<float> Original_OneTimeMCRight, global::System.Nullable<float> Original_OnePPFactor, global::System.Nullable<float> Original_OneLeftFrq, global::System.Nullable<float> Original_OneRightFrq, global::System.Nullable<float> Original_OneGripLeft, global::System.Nullable<float> Original_OneGripRight, global::System.Nullable<float> Original_OneGripDiff, global::System.Nullable<float> Original_TwoTimeMCLeft, global::System.Nullable<float> Original_TwoTimeMCRight, global::System.Nullable<float> Original_TwoPPFactor, global::System.Nullable<float> Original_TwoLeftFrq, global::System.Nullable<float> Original_TwoRightFrq, global::System.Nullable<float> Original_TwoGripLeft, global::System.Nullable<float> Original_TwoGripRight, global::System.Nullable<float> Original_TwoGripDiff, global::System.Nullable<float> Original_SteerForce, global::System.Nullable<float> Original_SteerAngle, global::System.Nullable<float> Original_HC, global::System.Nullable<float> Original_CO, global::System.Nullable<float> Original_INox, global::System.Nullable<float> Original_Lambda, global::System.Nullable<float> Original_O2, global::System.Nullable<float> Original_C02, global::System.Nullable<float> Original_OilTemp, global::System.Nullable<float> Original_RPM, global::System.Nullable<float> Original_HHC, global::System.Nullable<float> Original_HCO, global::System.Nullable<float> Original_HNox, global::System.Nullable<float> Original_HLambda, global::System.Nullable<float> Original_HO2, global::System.Nullable<float> Original_HC02, global::System.Nullable<float> Original_HOilTemp, global::System.Nullable<float> Original_HRPM) {
+			object[] arguments = new object[] {
+						RecNo, SequenceNo, Mark, ChassisNo, ManuType, ManuCode, Mileage, RegDate, VehicleType, MainAxle, HandBrkMode, Fuel, DoubSld, DriveMd, GVW,
+						BrkCircuit, PedersType, Surname, KristianName, Street, Postcode, City, ContactPerson, Tel1, Tel2, Remark, TestItem, FinishItem, TestCnt,
+						BeginDate, TestTime, ItemDate, AppCnt, ExhaustCnt, SoundCnt, SpeedCnt, SlideCnt, LeftBeamCnt, RightBeamCnt, OneBrakeCnt, TwoBrakeCnt,
+						ThreeBrakeCnt, FourBrakeCnt, FiveBrakeCnt, SixBrakeCnt, HandBrakeCnt, BrakeCnt, OneXzcCnt, TwoXzcCnt, SteerCnt, ItemJudge, State, LineState,
+						IsAutoMatic, BrkLockTag, BeamHeight, AppItem, DsHC, DsCO, GdsHC, GdsCO, Nox, Rambda, GssValue, SoundValue, SpeedValue, SlideLValue,
+						SlideRValue, SlideValue, LeftBeamFarCD, LeftBeamFarVer, LeftBeamFarHor, LeftBeamNearVer, LeftBeamNearHor, RightBeamFarCD, RightBeamFarVer,
+						RightBeamFarHor, RightBeamNearVer, RightBeamNearHor, OneShaftWL, OneShaftWR, TwoShaftWL, TwoShaftWR, ThreeShaftWL, ThreeShaftWR, FourShaftWL,
+						FourShaftWR, FiveShaftWL, FiveShaftWR, SixShaftWL, SixShaftWR, OneBrakeLeft, OneBrakeRight, OneBrakeResLeft, OneBrakeResRight, OneBrakeSubLeft,
+						OneBrakeSubRight, OneBrakeSum, OneBrakeSub, OneBrakeResSumLeft, OneBrakeResSumRight, TwoBrakeLeft, TwoBrakeRight, TwoBrakeResLeft,
+						TwoBrakeResRight, TwoBrakeSubLeft, TwoBrakeSubRight, TwoBrakeSum, TwoBrakeSub, TwoBrakeResSumLeft, TwoBrakeResSumRight, ThreeBrakeLeft,
+						ThreeBrakeRight, ThreeBrakeResLeft, ThreeBrakeResRight, ThreeBrakeSubLeft, ThreeBrakeSubRight, ThreeBrakeSum, ThreeBrakeSub,
+						ThreeBrakeResSumLeft, ThreeBrakeResSumRight, FourBrakeLeft, FourBrakeRight, FourBrakeResLeft, FourBrakeResRight, FourBrakeSubLeft,
+						FourBrakeSubRight, FourBrakeSum, FourBrakeSub, FourBrakeResSumLeft, FourBrakeResSumRight, FiveBrakeLeft, FiveBrakeRight, FiveBrakeResLeft,
+						FiveBrakeResRight, FiveBrakeSubLeft, FiveBrakeSubRight, FiveBrakeSum, FiveBrakeSub, FiveBrakeResSumLeft, FiveBrakeResSumRight, SixBrakeLeft,
+						SixBrakeRight, SixBrakeResLeft, SixBrakeResRight, SixBrakeSubLeft, SixBrakeSubRight, SixBrakeSum, SixBrakeSub, SixBrakeResSumLeft,
+						SixBrakeResSumRight, BrakeEffect, HandBrakeLeft, HandBrakeRight, HandBrakeSubLeft, HandBrakesubRight, HandBrakeSum, HandBrakeSub, FrontPd,
+						ReartPd, Axle3Pd, Axle4Pd, Axle5Pd, Axle6Pd, EmergencyPd, ParkingPd, OneTimeMCLeft, OneTimeMCRight, OnePPFactor, OneLeftFrq, OneRightFrq,
+						OneGripLeft, OneGripRight, OneGripDiff, TwoTimeMCLeft, TwoTimeMCRight, TwoPPFactor, TwoLeftFrq, TwoRightFrq, TwoGripLeft, TwoGripRight,
+						TwoGripDiff, SteerForce, SteerAngle, HC, CO, INox, Lambda, O2, C02, OilTemp, RPM, HHC, HCO, HNox, HLambda, HO2, HC02, HOilTemp, HRPM,
+						Original_RecNo, Original_SequenceNo, Original_Mark, Original_ChassisNo, Original_ManuType, Original_ManuCode, Original_Mileage,
+						Original_RegDate, Original_VehicleType, Original_MainAxle, Original_HandBrkMode, Original_Fuel, Original_DoubSld, Original_DriveMd,
+						Original_GVW, Original_BrkCircuit, Original_PedersType, Original_Surname, Original_KristianName, Original_Street, Original_Postcode,
+						Original_City, Original_ContactPerson, Original_Tel1, Original_Tel2, Original_Remark, Original_TestItem, Original_FinishItem, Original_TestCnt,
+						Original_BeginDate, Original_TestTime, Original_ItemDate, Original_AppCnt, Original_ExhaustCnt, Original_SoundCnt, Original_SpeedCnt,
+						Original_SlideCnt, Original_LeftBeamCnt, Original_RightBeamCnt, Original_OneBrakeCnt, Original_TwoBrakeCnt, Original_ThreeBrakeCnt,
+						Original_FourBrakeCnt, Original_FiveBrakeCnt, Original_SixBrakeCnt, Original_HandBrakeCnt, Original_BrakeCnt, Original_OneXzcCnt,
+						Original_TwoXzcCnt, Original_SteerCnt, Original_ItemJudge, Original_State, Original_LineState, Original_IsAutoMatic, Original_BrkLockTag,
+						Original_BeamHeight, Original_AppItem, Original_DsHC, Original_DsCO, Original_GdsHC, Original_GdsCO, Original_Nox, Original_Rambda,
+						Original_GssValue, Original_SoundValue, Original_SpeedValue, Original_SlideLValue, Original_SlideRValue, Original_SlideValue,
+						Original_LeftBeamFarCD, Original_LeftBeamFarVer, Original_LeftBeamFarHor, Original_LeftBeamNearVer, Original_LeftBeamNearHor,
+						Original_RightBeamFarCD, Original_RightBeamFarVer, Original_RightBeamFarHor, Original_RightBeamNearVer, Original_RightBeamNearHor,
+						Original_OneShaftWL, Original_OneShaftWR, Original_TwoShaftWL, Original_TwoShaftWR, Original_ThreeShaftWL, Original_ThreeShaftWR,
+						Original_FourShaftWL, Original_FourShaftWR, Original_FiveShaftWL, Original_FiveShaftWR, Original_SixShaftWL, Original_SixShaftWR,
+						Original_OneBrakeLeft, Original_OneBrakeRight, Original_OneBrakeResLeft, Original_OneBrakeResRight, Original_OneBrakeSubLeft,
+						Original_OneBrakeSubRight, Original_OneBrakeSum, Original_OneBrakeSub, Original_OneBrakeResSumLeft, Original_OneBrakeResSumRight,
+						Original_TwoBrakeLeft, Original_TwoBrakeRight, Original_TwoBrakeResLeft, Original_TwoBrakeResRight, Original_TwoBrakeSubLeft,
+						Original_TwoBrakeSubRight, Original_TwoBrakeSum, Original_TwoBrakeSub, Original_TwoBrakeResSumLeft, Original_TwoBrakeResSumRight,
+						Original_ThreeBrakeLeft, Original_ThreeBrakeRight, Original_ThreeBrakeResLeft, Original_ThreeBrakeResRight, Original_ThreeBrakeSubLeft,
+						Original_ThreeBrakeSubRight, Original_ThreeBrakeSum, Original_ThreeBrakeSub, Original_ThreeBrakeResSumLeft, Original_ThreeBrakeResSumRight,
+						Original_FourBrakeLeft, Original_FourBrakeRight, Original_FourBrakeResLeft, Original_FourBrakeResRight, Original_FourBrakeSubLeft,
+						Original_FourBrakeSubRight, Original_FourBrakeSum, Original_FourBrakeSub, Original_FourBrakeResSumLeft, Original_FourBrakeResSumRight,
+						Original_FiveBrakeLeft, Original_FiveBrakeRight, Original_FiveBrakeResLeft, Original_FiveBrakeResRight, Original_FiveBrakeSubLeft,
+						Original_FiveBrakeSubRight, Original_FiveBrakeSum, Original_FiveBrakeSub, Original_FiveBrakeResSumLeft, Original_FiveBrakeResSumRight,
+						Original_SixBrakeLeft, Original_SixBrakeRight, Original_SixBrakeResLeft, Original_SixBrakeResRight, Original_SixBrakeSubLeft,
+						Original_SixBrakeSubRight, Original_SixBrakeSum, Original_SixBrakeSub, Original_SixBrakeResSumLeft, Original_SixBrakeResSumRight,
+						Original_BrakeEffect, Original_HandBrakeLeft, Original_HandBrakeRight, Original_HandBrakeSubLeft, Original_HandBrakesubRight,
+						Original_HandBrakeSum, Original_HandBrakeSub, Original_FrontPd, Original_ReartPd, Original_Axle3Pd, Original_Axle4Pd, Original_Axle5Pd,
+						Original_Axle6Pd, Original_EmergencyPd, Original_ParkingPd, Original_OneTimeMCLeft, Original_OneTimeMCRight, Original_OnePPFactor,
+						Original_OneLeftFrq, Original_OneRightFrq, Original_OneGripLeft, Original_OneGripRight, Original_OneGripDiff, Original_TwoTimeMCLeft,
+						Original_TwoTimeMCRight, Original_TwoPPFactor, Original_TwoLeftFrq, Original_TwoRightFrq, Original_TwoGripLeft, Original_TwoGripRight,
+						Original_TwoGripDiff, Original_SteerForce, Original_SteerAngle, Original_HC, Original_CO, Original_INox, Original_Lambda, Original_O2,
+						Original_C02, Original_OilTemp, Original_RPM, Original_HHC, Original_HCO, Original_HNox, Original_HLambda, Original_HO2, Original_HC02,
+						Original_HOilTemp, Original_HRPM};
+			int parameter = 0;
+			for (int i = 0; (i < arguments.Length); i = (i + 1)) {
+				int column = (i % _columns.Length);
+				bool original = (i >= _columns.Length);
+				// RecNo, SequenceNo and Mark, the first three columns, take no null.
+				if (((arguments[i] == null) 
+							&& (column < 3))) {
+					throw new global::System.ArgumentNullException(((original ? "Original_" : "") + _columns[column].Name));
+				}
+				if ((original && HasIsNullFlag(column))) {
+					this.Adapter.UpdateCommand.Parameters[parameter].Value = ((object)(((arguments[i] == null) ? 1 : 0)));
+					parameter = (parameter + 1);
+				}
+				this.Adapter.UpdateCommand.Parameters[parameter].Value = ((arguments[i] == null) ? global::System.DBNull.Value : arguments[i]);
+				parameter = (parameter + 1);
+			}
+			global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
+			if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+						!= global::System.Data.ConnectionState.Open)) {
+				this.Adapter.UpdateCommand.Connection.Open();
+			}
+			try {
+				int returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
+				return returnValue;
+			}
+			finally {
+				if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+					this.Adapter.UpdateCommand.Connection.Close();
 				}
 			}
 		}
